@@ -1,0 +1,8 @@
+using System.Data;
+
+namespace SelraNia.Common.ClientDataSets
+{
+    public class CDocDataSet : DataSet
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SelraNia.Common.Contracts.Service.DataStructs
+{
+    public class SendEmailOptions
+    {
+    }
+}

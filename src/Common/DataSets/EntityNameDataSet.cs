@@ -1,0 +1,8 @@
+using System.Data;
+
+namespace SelraNia.Common.DataSets
+{
+    public class EntityNameDataSet : DataSet
+    {
+    }
+}

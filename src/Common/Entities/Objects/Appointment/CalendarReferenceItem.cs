@@ -1,0 +1,6 @@
+namespace SelraNia.Common.Entities.Objects.Appointment
+{
+    public class CalendarReferenceItem
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace SelraNia.Common.Logging
+{
+    public enum FeatureCode
+    {
+        WebGetDocAttachments,
+        WebGetProcessItems
+    }
+}

@@ -1,0 +1,7 @@
+namespace SelraNia.Common.ServerAvailability
+{
+    public class ServerResponse
+    {
+        public bool CustomAuthentication { get; set; }
+    }
+}

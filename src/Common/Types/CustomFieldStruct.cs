@@ -1,0 +1,6 @@
+namespace SelraNia.Common.Types
+{
+    public struct CustomFieldStruct
+    {
+    }
+}

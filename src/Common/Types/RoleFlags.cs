@@ -1,0 +1,10 @@
+using System;
+
+namespace SelraNia.Common.Types
+{
+    [Flags]
+    public enum RoleFlags
+    {
+        None = 0
+    }
+}

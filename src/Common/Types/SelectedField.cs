@@ -1,0 +1,7 @@
+namespace SelraNia.Common.Types
+{
+    public class SelectedField
+    {
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace SelraNia.Common.Types
+{
+    public enum StatusEnum
+    {
+        None = 0
+    }
+}
