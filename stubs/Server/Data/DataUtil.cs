@@ -9,18 +9,16 @@ namespace SelraNia.Server.Data
 {
     public static class DataUtil
     {
+        /// <summary>
+        /// The account that was validated last on this thread.
+        /// </summary>
         [ThreadStatic]
-        private static DataRow _account;
+        internal static DataRow Account;
 
         /// <summary>
         /// The data the stand-in answers from, as read from its data file.
         /// </summary>
         public static DataSet Data { get; set; }
-
-        internal static DataRow Account
-        {
-            set { _account = value; }
-        }
 
         internal static bool CustomAuthentication
         {
@@ -44,7 +42,7 @@ namespace SelraNia.Server.Data
         public static CSettingsDataSet GetSettingsDataSet()
         {
             CSettingsDataSet settings = new CSettingsDataSet();
-            settings.UI.AddUIRow((string)_account["Language"], (string)_account["DateFormat"]);
+            settings.UI.AddUIRow((string)Account["Language"], (string)Account["DateFormat"]);
             return settings;
         }
     }
