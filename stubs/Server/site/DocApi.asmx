@@ -1,0 +1,1 @@
+<%@ WebService Class="SelraNia.Server.Services.DocApi" %>
