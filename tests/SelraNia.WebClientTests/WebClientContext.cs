@@ -11,8 +11,6 @@ namespace SelraNia.Tests
     /// </summary>
     public abstract class WebClientContext
     {
-        public const string ViewUrl = "http://127.0.0.1:8380/AB/Views/Test.aspx";
-
         static WebClientContext()
         {
             HostedDomain.SetData(AppDomain.CurrentDomain, AppDomain.CurrentDomain.BaseDirectory);
@@ -20,7 +18,7 @@ namespace SelraNia.Tests
 
         protected WebClientContext()
         {
-            HostedDomain.SetContext(ViewUrl);
+            HostedDomain.SetContext("http://127.0.0.1:8380/AB/Views/Test.aspx");
         }
     }
 }

@@ -22,13 +22,12 @@ namespace SelraNia.Tests
             domain.SetData(".:!MonoAspNetHostedApp!:.", "yes");
         }
 
-        public static HttpContext SetContext(string url)
+        public static void SetContext(string url)
         {
             HttpContext context = new HttpContext(new HttpRequest(Path.GetFileName(url), url, ""), new HttpResponse(new StringWriter()));
             SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("test", new SessionStateItemCollection(),
                 new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
             HttpContext.Current = context;
-            return context;
         }
     }
 }
