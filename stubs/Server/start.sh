@@ -1,9 +1,11 @@
 #!/usr/bin/env bash
-# Serves the stand-in server's site (not part of the product) at http://127.0.0.1:8380/AB:
+# Serves the stand-in server's site (not part of the product) at http://127.0.0.1:8380/AB, and the example web app
+# (examples/Views) at http://127.0.0.1:8380/AB/Views as an application of its own:
 # fastcgi-mono-server4 on 127.0.0.1:9380 behind nginx on 127.0.0.1:8380. Build first (dotnet build SelraNia.sln).
 # Its configuration, logs and process ids go to a temp folder; stop.sh stops what it started.
 set -euo pipefail
 site="$(cd "$(dirname "$0")/site" && pwd)"
+example="$(cd "$(dirname "$0")/../../examples/Views" && pwd)"
 run="${TMPDIR:-/tmp}/selrania-site"
 mkdir -p "$run"
 cat > "$run/nginx.conf" <<CONF
@@ -29,7 +31,7 @@ http {
     }
 }
 CONF
-fastcgi-mono-server4 /applications=/AB:"$site"/ /socket=tcp:127.0.0.1:9380 \
+fastcgi-mono-server4 /applications=/AB:"$site"/,/AB/Views:"$example"/ /socket=tcp:127.0.0.1:9380 \
     /logfile="$run/fastcgi.log" /loglevels=Standard > "$run/fastcgi.out" 2>&1 &
 echo $! > "$run/fastcgi.pid"
 nginx -p "$run" -c "$run/nginx.conf" -e "$run/nginx-error.log"
