@@ -12,9 +12,9 @@ namespace SelraNia.Server.Logic
         public ProcessItem[] GetProcessItems(long itemID, string source)
         {
             List<ProcessItem> items = new List<ProcessItem>();
-            foreach (DataRow row in DataUtil.Data.Tables["ProcessItem"].Rows)
+            foreach (DataRow row in DataUtil.Rows("ProcessItem", "ItemID", itemID))
             {
-                if (long.Parse((string)row["ItemID"]) == itemID && (string)row["Source"] == source)
+                if ((string)row["Source"] == source)
                     items.Add(new ProcessItem { ID = long.Parse((string)row["ID"]), Name = (string)row["Name"] });
             }
             return items.ToArray();
