@@ -53,8 +53,9 @@ public class Example : IHttpHandler, IRequiresSessionState
         List<SelectedField> columns = SubItemModel.Instance.GetDefaultColumns(account);
         foreach (SelectedField column in columns)
             output.WriteLine("Default column: " + column.Name);
-        // The user also picks the Owner column, which the server hides.
-        columns.Add(new SelectedField { Name = "Owner" });
+        // The user also picks the Owner column, which the server hides, unless it is already a default column.
+        if (!columns.Exists(column => column.Name == "Owner"))
+            columns.Add(new SelectedField { Name = "Owner" });
         List<string> hiddenColumns;
         List<ColumnWidth> columnWidths;
         DataTable subItems = SubItemModel.Instance.GetDocSubItems(account, doc, true, columns, out hiddenColumns, out columnWidths);

@@ -1,4 +1,3 @@
-using System;
 using System.Text.RegularExpressions;
 
 namespace SelraNia.Common.DocPreview
@@ -12,7 +11,6 @@ namespace SelraNia.Common.DocPreview
 
         /// <summary>
         /// Prefixes every relative src and href with relativePathPrefix and opens every link in linkTarget.
-        /// When containerPagePath is given, links are opened through that page, which gets the link's URL as its url parameter.
         /// </summary>
         public static string ConvertToWebPreview(string html, string relativePathPrefix, string linkTarget, string containerPagePath)
         {
@@ -31,11 +29,6 @@ namespace SelraNia.Common.DocPreview
             return LinkTag.Replace(html, match =>
             {
                 string tag = TargetAttribute.Replace(match.Value, string.Empty);
-                if (containerPagePath != null)
-                {
-                    tag = UrlAttribute.Replace(tag, href => href.Groups["pre"].Value + "\"" + containerPagePath + "?url="
-                        + Uri.EscapeDataString(href.Groups["url"].Value) + "\"");
-                }
                 return tag.Insert(tag.EndsWith("/>") ? tag.Length - 2 : tag.Length - 1, " target=\"" + linkTarget + "\"");
             });
         }
