@@ -18,16 +18,36 @@ namespace SelraNia.Tests
         [Fact]
         public void ServerProxyTakesTheServerPathWhenTheWebReferenceIsManual()
         {
-            AppDomain domain = AppDomain.CreateDomain("Manual", null, AppDomain.CurrentDomain.SetupInformation);
+            InADomainOfItsOwn(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Manual"), AttachmentPageUrlFromTheServerPath);
+        }
+
+        [Fact]
+        public void ServerProxyHandshakesAgainAfterAFailedFirstTry()
+        {
+            InADomainOfItsOwn(AppDomain.CurrentDomain.BaseDirectory, HandshakeWithoutARequestThenInOne);
+        }
+
+        private static void InADomainOfItsOwn(string appPath, CrossAppDomainDelegate test)
+        {
+            AppDomain domain = AppDomain.CreateDomain(test.Method.Name, null, AppDomain.CurrentDomain.SetupInformation);
             try
             {
-                HostedDomain.SetData(domain, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Manual"));
-                domain.DoCallBack(AttachmentPageUrlFromTheServerPath);
+                HostedDomain.SetData(domain, appPath);
+                domain.DoCallBack(test);
             }
             finally
             {
                 AppDomain.Unload(domain);
             }
+        }
+
+        private static void HandshakeWithoutARequestThenInOne()
+        {
+            // Outside a request the services' URL can't be had, so the first handshake fails; the next one, in a request, answers.
+            Assert.Null(HttpContext.Current);
+            Assert.ThrowsAny<Exception>(() => UserModel.Instance.ValidateUser());
+            HostedDomain.SetContext("http://127.0.0.1:8380/AB/Views/Test.aspx");
+            Assert.True(UserModel.Instance.ValidateUser().CustomAuthentication);
         }
 
         private static void AttachmentPageUrlFromTheServerPath()

@@ -2,6 +2,7 @@ using SelraNia.Common.Config;
 using SelraNia.Common.Logging;
 using SelraNia.Server.Logic.PrincipalValidators;
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Configuration;
@@ -16,8 +17,8 @@ namespace SelraNia.Web.Views.Models
 {
     static class ServerProxy
     {
-        private static readonly Dictionary<Type, object> _proxies = new Dictionary<Type, object>();
-        private static readonly bool _isCustomAuthentiation;
+        private static readonly ConcurrentDictionary<Type, object> _proxies = new ConcurrentDictionary<Type, object>();
+        private static bool? _isCustomAuthentiation;
 
         private static readonly Object _DocAPILock = new object();
         public static DocAPI DocAPI
@@ -97,7 +98,7 @@ namespace SelraNia.Web.Views.Models
             }
         }
 
-        static ServerProxy()
+        private static void Handshake()
         {
             if (GlobalSettings.IsServerContext)
                 _isCustomAuthentiation = LoginValidator.Current.IsIndependent;
@@ -118,6 +119,24 @@ namespace SelraNia.Web.Views.Models
 
         private static T GetAPI<T>() where T : CustomSoapHTTPClientProtocol
         {
+            // The handshake asks through UserAPI, so it holds UserAPI's lock; a failed one is tried again on the next call.
+            // While it asks, the UserAPI proxy is made as for a server without custom authentication.
+            lock (_UserAPILock)
+            {
+                if (_isCustomAuthentiation == null)
+                {
+                    _isCustomAuthentiation = false;
+                    try
+                    {
+                        Handshake();
+                    }
+                    catch
+                    {
+                        _isCustomAuthentiation = null;
+                        throw;
+                    }
+                }
+            }
             return _proxies.ContainsKey(typeof(T)) ? (T)_proxies[typeof(T)] : null;
         }
 
@@ -127,13 +146,13 @@ namespace SelraNia.Web.Views.Models
                           {
                               Url = CreateUrl(serviceName)
                           };
-            if (!_isCustomAuthentiation)
+            if (_isCustomAuthentiation != true)
             {
                 proxy.UseDefaultCredentials = true;
                 proxy.PreAuthenticate = true;
             }
 
-            _proxies.Add(typeof(T), proxy);
+            _proxies.TryAdd(typeof(T), proxy);
             return proxy;
         }
 

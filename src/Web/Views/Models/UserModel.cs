@@ -26,9 +26,9 @@ namespace SelraNia.Web.Views.Models
 
     public abstract class BaseUserModel : BaseServerModel, IUserModel
     {
-        protected object _userCulturesLock = new object();
-        protected object _userDateFormatsLock = new object();
-        protected object _userSettingsLock = new object();
+        protected static object _userCulturesLock = new object();
+        protected static object _userDateFormatsLock = new object();
+        protected static object _userSettingsLock = new object();
 
         private Dictionary<long, CSettingsDataSet> UserSettings
         {
@@ -36,13 +36,14 @@ namespace SelraNia.Web.Views.Models
             {
                 lock (_userSettingsLock)
                 {
-                    if (HttpContext.Current.Cache[UserSettingsCacheKey] == null)
-                        HttpContext.Current.Cache.Add(UserSettingsCacheKey, new Dictionary<long, CSettingsDataSet>(), null,
+                    Dictionary<long, CSettingsDataSet> userSettings = (Dictionary<long, CSettingsDataSet>)HttpContext.Current.Cache[UserSettingsCacheKey];
+                    if (userSettings == null)
+                        HttpContext.Current.Cache.Add(UserSettingsCacheKey, userSettings = new Dictionary<long, CSettingsDataSet>(), null,
                                                           System.DateTime.Now.AddMinutes(CacheTimeoutMinutes),
                                                           System.Web.Caching.Cache.NoSlidingExpiration,
                                                           System.Web.Caching.CacheItemPriority.Normal, null);
+                    return userSettings;
                 }
-                return (Dictionary<long, CSettingsDataSet>)HttpContext.Current.Cache[UserSettingsCacheKey];
 
             }
         }
@@ -53,13 +54,14 @@ namespace SelraNia.Web.Views.Models
             {
                 lock (_userCulturesLock)
                 {
-                    if (HttpContext.Current.Cache[UserCulturesCacheKey] == null)
-                        HttpContext.Current.Cache.Add(UserCulturesCacheKey, new Dictionary<long, CultureInfo>(), null,
+                    Dictionary<long, CultureInfo> userCultures = (Dictionary<long, CultureInfo>)HttpContext.Current.Cache[UserCulturesCacheKey];
+                    if (userCultures == null)
+                        HttpContext.Current.Cache.Add(UserCulturesCacheKey, userCultures = new Dictionary<long, CultureInfo>(), null,
                                                           System.DateTime.Now.AddMinutes(CacheTimeoutMinutes),
                                                           System.Web.Caching.Cache.NoSlidingExpiration,
                                                           System.Web.Caching.CacheItemPriority.Normal, null);
+                    return userCultures;
                 }
-                return (Dictionary<long, CultureInfo>)HttpContext.Current.Cache[UserCulturesCacheKey];
 
             }
         }
@@ -70,13 +72,14 @@ namespace SelraNia.Web.Views.Models
             {
                 lock (_userDateFormatsLock)
                 {
-                    if (HttpContext.Current.Cache[UserDateFormatsCacheKey] == null)
-                        HttpContext.Current.Cache.Add(UserDateFormatsCacheKey, new Dictionary<long, string>(), null,
+                    Dictionary<long, string> userDateFormats = (Dictionary<long, string>)HttpContext.Current.Cache[UserDateFormatsCacheKey];
+                    if (userDateFormats == null)
+                        HttpContext.Current.Cache.Add(UserDateFormatsCacheKey, userDateFormats = new Dictionary<long, string>(), null,
                                                           System.DateTime.Now.AddMinutes(CacheTimeoutMinutes),
                                                           System.Web.Caching.Cache.NoSlidingExpiration,
                                                           System.Web.Caching.CacheItemPriority.Normal, null);
+                    return userDateFormats;
                 }
-                return (Dictionary<long, string>)HttpContext.Current.Cache[UserDateFormatsCacheKey];
 
             }
         }
@@ -97,39 +100,42 @@ namespace SelraNia.Web.Views.Models
         {
             lock (_userSettingsLock)
             {
-                if (!UserSettings.ContainsKey(userID))
+                Dictionary<long, CSettingsDataSet> userSettings = UserSettings;
+                if (!userSettings.ContainsKey(userID))
                 {
                     CSettingsDataSet settings = InternalGetUserSettings(userID);
-                    UserSettings.Add(userID, settings);
+                    userSettings.Add(userID, settings);
                 }
+                return userSettings[userID];
             }
-            return UserSettings[userID];
         }
 
         public CultureInfo GetUserCulture(long userID)
         {
             lock (_userCulturesLock)
             {
-                if (!UserCultures.ContainsKey(userID))
+                Dictionary<long, CultureInfo> userCultures = UserCultures;
+                if (!userCultures.ContainsKey(userID))
                 {
                     CultureInfo cultureInfo = new CultureInfo(GetUserSettings(userID).UI[0].Language);
-                    UserCultures.Add(userID, cultureInfo);
+                    userCultures.Add(userID, cultureInfo);
                 }
+                return userCultures[userID];
             }
-            return UserCultures[userID];
         }
 
         public string GetUserDateTimeFormat(long userID)
         {
             lock (_userDateFormatsLock)
             {
-                if (!UserDateFormats.ContainsKey(userID))
+                Dictionary<long, string> userDateFormats = UserDateFormats;
+                if (!userDateFormats.ContainsKey(userID))
                 {
                     string dateFormat = GetUserSettings(userID).UI[0].DateFormat;
-                    UserDateFormats.Add(userID, dateFormat);
+                    userDateFormats.Add(userID, dateFormat);
                 }
+                return userDateFormats[userID];
             }
-            return UserDateFormats[userID];
         }
 
         public string GetUserDateFormat(long userID)
