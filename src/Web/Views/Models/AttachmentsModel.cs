@@ -19,9 +19,9 @@ namespace SelraNia.Web.Views.Models
         public DataSet GetDocAttachments(long accountID, long docID)
         {
             WebLogic.ValidateAccount(accountID);
-            DataSet attacments = GlobalSettings.Logic.WebLogic.GetDocAttachments(accountID, docID);
-            FeatureLogic.Instance.LogFeatureUsage(FeatureCode.WebGetDocAttachments, docID, JSON.ToJSON(attacments));
-            return attacments;
+            DataSet attachments = GlobalSettings.Logic.WebLogic.GetDocAttachments(accountID, docID);
+            FeatureLogic.Instance.LogFeatureUsage(FeatureCode.WebGetDocAttachments, docID, JSON.ToJSON(attachments));
+            return attachments;
         }
 
         public string GetAttachmentPageUrl(long accountID)
