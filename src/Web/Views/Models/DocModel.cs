@@ -20,15 +20,13 @@ namespace SelraNia.Web.Views.Models
         public string GetDocPreview(long userID, long docID, out string subject)
         {
             WebLogic.ValidateAccount(userID);
-            string preview = GlobalSettings.Logic.WebLogic.GetDocHTMLPreview(userID, docID, Int64.MinValue, Int32.MinValue, out subject);
-            return preview;
+            return GlobalSettings.Logic.WebLogic.GetDocHTMLPreview(userID, docID, Int64.MinValue, Int32.MinValue, out subject);
         }
 
         public string GetDocPreview(long userID, long docID, long lastActivityId, int activityCount, out string subject)
         {
             WebLogic.ValidateAccount(userID);
-            string preview = GlobalSettings.Logic.WebLogic.GetDocHTMLPreview(userID, docID, lastActivityId, activityCount, out subject);
-            return preview;
+            return GlobalSettings.Logic.WebLogic.GetDocHTMLPreview(userID, docID, lastActivityId, activityCount, out subject);
         }
 
         public ProcessItem[] GetProcessItems(long accountID, long itemID, string source)
@@ -46,15 +44,13 @@ namespace SelraNia.Web.Views.Models
         public string GetDocPreview(long userID, long docID, out string subject)
         {
             //rewrite relative path and html container path
-            string htmlPreview = CDocPreviewManipulator.ConvertToWebPreview(ServerProxy.WebAccessAPI.GetDocHTMLPreview(userID, docID, Int64.MinValue, Int32.MinValue, out subject), "../", "_top", null);
-            return htmlPreview;
+            return CDocPreviewManipulator.ConvertToWebPreview(ServerProxy.WebAccessAPI.GetDocHTMLPreview(userID, docID, Int64.MinValue, Int32.MinValue, out subject), "../", "_top", null);
         }
 
         public string GetDocPreview(long userID, long docID, long lastActivityId, int activityCount, out string subject)
         {
             //rewrite relative path and html container path
-            string htmlPreview = CDocPreviewManipulator.ConvertToWebPreview(ServerProxy.WebAccessAPI.GetDocHTMLPreview(userID, docID, lastActivityId, activityCount, out subject), "../", "_top", null);
-            return htmlPreview;
+            return CDocPreviewManipulator.ConvertToWebPreview(ServerProxy.WebAccessAPI.GetDocHTMLPreview(userID, docID, lastActivityId, activityCount, out subject), "../", "_top", null);
         }
 
         public ProcessItem[] GetProcessItems(long accountID, long itemID, string source)
