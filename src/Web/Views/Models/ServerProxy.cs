@@ -18,7 +18,7 @@ namespace SelraNia.Web.Views.Models
     static class ServerProxy
     {
         private static readonly ConcurrentDictionary<Type, object> _proxies = new ConcurrentDictionary<Type, object>();
-        private static bool? _isCustomAuthentiation;
+        private static bool? _isCustomAuthentication;
 
         private static readonly Object _DocAPILock = new object();
         public static DocAPI DocAPI
@@ -101,12 +101,12 @@ namespace SelraNia.Web.Views.Models
         private static void Handshake()
         {
             if (GlobalSettings.IsServerContext)
-                _isCustomAuthentiation = LoginValidator.Current.IsIndependent;
+                _isCustomAuthentication = LoginValidator.Current.IsIndependent;
             else
             {
                 try
                 {
-                    _isCustomAuthentiation = UserAPI.Handshake().CustomAuthentication;
+                    _isCustomAuthentication = UserAPI.Handshake().CustomAuthentication;
                 }
                 catch (Exception ex)
                 {
@@ -123,16 +123,16 @@ namespace SelraNia.Web.Views.Models
             // While it asks, the UserAPI proxy is made as for a server without custom authentication.
             lock (_UserAPILock)
             {
-                if (_isCustomAuthentiation == null)
+                if (_isCustomAuthentication == null)
                 {
-                    _isCustomAuthentiation = false;
+                    _isCustomAuthentication = false;
                     try
                     {
                         Handshake();
                     }
                     catch
                     {
-                        _isCustomAuthentiation = null;
+                        _isCustomAuthentication = null;
                         throw;
                     }
                 }
@@ -146,7 +146,7 @@ namespace SelraNia.Web.Views.Models
                           {
                               Url = CreateUrl(serviceName)
                           };
-            if (_isCustomAuthentiation != true)
+            if (_isCustomAuthentication != true)
             {
                 proxy.UseDefaultCredentials = true;
                 proxy.PreAuthenticate = true;
@@ -167,13 +167,12 @@ namespace SelraNia.Web.Views.Models
             else
             {
                 url = HttpContext.Current.Request.Url.GetLeftPart(UriPartial.Path);
-                string[] lines = url.Split(new[] { '/' });
-                List<string> list = new List<string>(lines);
+                string[] segments = url.Split(new[] { '/' });
+                List<string> list = new List<string>(segments);
 
                 list.RemoveRange(list.Count - 2, 2);
                 list.Add(serviceName + ".asmx");
-                lines = list.ToArray();
-                url = String.Join("/", lines);
+                url = String.Join("/", list.ToArray());
             }
 
             Log.GetLog().Info("Creating url: " + url + " for service :" + serviceName);
